@@ -19,7 +19,7 @@ public class ShowUI : MonoBehaviour
 
     private void OnTriggerEnter(Collider other)
     {
-        if (other.gameObject.tag == "Player")
+        if (ui != null && other.gameObject.tag == "Player")
         {
             ui.SetActive(true);
             StartCoroutine("WaitforSec");
